@@ -767,13 +767,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		// after the field header has gone out.
 		switch (key)
 		{
-		case global::MoneyType.Diamond:
+		case global::MoneyType.SoftMoney:
 			ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 			break;
-		case global::MoneyType.Gold:
+		case global::MoneyType.HardMoney:
 			ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 			break;
-		case global::MoneyType.MiniGold:
+		case global::MoneyType.Artikul:
 			ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 			break;
 		default:
@@ -805,13 +805,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				switch (num2)
 				{
 				case 0:
-					key = global::MoneyType.Diamond;
+					key = global::MoneyType.SoftMoney;
 					break;
 				case 1:
-					key = global::MoneyType.Gold;
+					key = global::MoneyType.HardMoney;
 					break;
 				case 2:
-					key = global::MoneyType.MiniGold;
+					key = global::MoneyType.Artikul;
 					break;
 				default:
 					// An unknown currency number throws, so the whole map fails to load instead of

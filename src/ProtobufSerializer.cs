@@ -452,13 +452,13 @@ namespace engine.data
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             switch (key)
             {
-                case SkillId.Distance:
+                case SkillId.None:
                     ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
-                case SkillId.Color:
+                case SkillId.Kit:
                     ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case SkillId.Attack:
+                case SkillId.Instrument:
                     ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
                 default:
@@ -493,13 +493,13 @@ namespace engine.data
                         switch (skillIdValue)
                         {
                             case 0:
-                                sw_v = SkillId.Distance;
+                                sw_v = SkillId.None;
                                 break;
                             case 1:
-                                sw_v = SkillId.Color;
+                                sw_v = SkillId.Kit;
                                 break;
                             case 2:
-                                sw_v = SkillId.Attack;
+                                sw_v = SkillId.Instrument;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(SkillId), skillIdValue);
