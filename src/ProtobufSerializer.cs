@@ -744,7 +744,7 @@ namespace engine.data
         }
 
         /// <summary>
-        /// The only pair with a string key. A null key writes no field 1, and when read back the
+        /// Like the other string-keyed pairs, a null key writes no field 1, and when read back the
         /// key stays as the pair started, which is null for a default pair.
         /// </summary>
         private static void Write(System.Collections.Generic.KeyValuePair<string, BankData> kvp, ProtoBuf.ProtoWriter dest)
