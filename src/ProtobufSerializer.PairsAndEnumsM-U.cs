@@ -9,10 +9,10 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static System.Collections.Generic.KeyValuePair<int, global::MiniGameData> Read(System.Collections.Generic.KeyValuePair<int, global::MiniGameData> _keyValue_, ProtoBuf.ProtoReader source)
 	{
-		// Seeding key and val from the incoming pair means a message with no field 1 yields the
+		// Seeding key and value from the incoming pair means a message with no field 1 yields the
 		// incoming key (0 for a default pair), not an error.
 		int key = _keyValue_.Key;
-		global::MiniGameData val = _keyValue_.Value;
+		global::MiniGameData value = _keyValue_.Value;
 		int num;
 		// ReadFieldHeader returns 0 at the end of the current sub-item, which ends the loop;
 		// everything after it belongs to the enclosing message.
@@ -28,18 +28,17 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			{
 				// The existing value is handed to the nested Read, so a repeated field 2 merges
 				// into the object built so far instead of replacing it.
-				global::MiniGameData val2 = val;
 				// StartSubItem and EndSubItem must stay paired around the nested Read. EndSubItem
 				// checks the reader against the token, so a nested Read that stops early or
 				// overruns fails here.
-				ProtoBuf.SubItemToken val3 = ProtoBuf.ProtoReader.StartSubItem(source);
-				val2 = Read(val2, source);
-				ProtoBuf.ProtoReader.EndSubItem(val3, source);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+				global::MiniGameData readValue = Read(value, source);
+				ProtoBuf.ProtoReader.EndSubItem(token, source);
 				// A null from the nested Read leaves the previous value in place, so an entry
 				// written without field 2 reads back with the incoming value, usually null.
-				if ((object)val2 != null)
+				if (readValue != null)
 				{
-					val = val2;
+					value = readValue;
 				}
 				break;
 			}
@@ -50,7 +49,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				break;
 			}
 		}
-		return new System.Collections.Generic.KeyValuePair<int, global::MiniGameData>(key, val);
+		return new System.Collections.Generic.KeyValuePair<int, global::MiniGameData>(key, value);
 	}
 
 	/// <summary>
@@ -74,9 +73,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			// Field 2 is length-prefixed, and StartSubItem/EndSubItem write that length around the
 			// nested Write. Writing to dest between them without going through the nested Write
 			// would corrupt the prefix.
-			ProtoBuf.SubItemToken val = ProtoBuf.ProtoWriter.StartSubItem(value, dest);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, dest);
 			Write(value, dest);
-			ProtoBuf.ProtoWriter.EndSubItem(val, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
 	}
 
@@ -87,7 +86,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	private static System.Collections.Generic.KeyValuePair<int, global::ModeSettingsData> Read(System.Collections.Generic.KeyValuePair<int, global::ModeSettingsData> _keyValue_, ProtoBuf.ProtoReader source)
 	{
 		int key = _keyValue_.Key;
-		global::ModeSettingsData val = _keyValue_.Value;
+		global::ModeSettingsData value = _keyValue_.Value;
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
 		{
@@ -98,13 +97,12 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				break;
 			case 2:
 			{
-				global::ModeSettingsData val2 = val;
-				ProtoBuf.SubItemToken val3 = ProtoBuf.ProtoReader.StartSubItem(source);
-				val2 = Read(val2, source);
-				ProtoBuf.ProtoReader.EndSubItem(val3, source);
-				if ((object)val2 != null)
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+				global::ModeSettingsData readValue = Read(value, source);
+				ProtoBuf.ProtoReader.EndSubItem(token, source);
+				if (readValue != null)
 				{
-					val = val2;
+					value = readValue;
 				}
 				break;
 			}
@@ -113,7 +111,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				break;
 			}
 		}
-		return new System.Collections.Generic.KeyValuePair<int, global::ModeSettingsData>(key, val);
+		return new System.Collections.Generic.KeyValuePair<int, global::ModeSettingsData>(key, value);
 	}
 
 	/// <summary>
@@ -221,9 +219,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		if (value != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-			ProtoBuf.SubItemToken val = ProtoBuf.ProtoWriter.StartSubItem(value, dest);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, dest);
 			Write(value, dest);
-			ProtoBuf.ProtoWriter.EndSubItem(val, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
 	}
 
@@ -234,7 +232,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	private static System.Collections.Generic.KeyValuePair<int, global::NPCData> Read(System.Collections.Generic.KeyValuePair<int, global::NPCData> _keyValue_, ProtoBuf.ProtoReader source)
 	{
 		int key = _keyValue_.Key;
-		global::NPCData val = _keyValue_.Value;
+		global::NPCData value = _keyValue_.Value;
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
 		{
@@ -245,13 +243,12 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				break;
 			case 2:
 			{
-				global::NPCData val2 = val;
-				ProtoBuf.SubItemToken val3 = ProtoBuf.ProtoReader.StartSubItem(source);
-				val2 = Read(val2, source);
-				ProtoBuf.ProtoReader.EndSubItem(val3, source);
-				if ((object)val2 != null)
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+				global::NPCData readValue = Read(value, source);
+				ProtoBuf.ProtoReader.EndSubItem(token, source);
+				if (readValue != null)
 				{
-					val = val2;
+					value = readValue;
 				}
 				break;
 			}
@@ -260,7 +257,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				break;
 			}
 		}
-		return new System.Collections.Generic.KeyValuePair<int, global::NPCData>(key, val);
+		return new System.Collections.Generic.KeyValuePair<int, global::NPCData>(key, value);
 	}
 
 	/// <summary>
@@ -364,16 +361,16 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		if (value != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-			ProtoBuf.SubItemToken val = ProtoBuf.ProtoWriter.StartSubItem(value, dest);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, dest);
 			Write(value, dest);
-			ProtoBuf.ProtoWriter.EndSubItem(val, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
 	}
 
 	private static System.Collections.Generic.KeyValuePair<int, global::PixelMonData> Read(System.Collections.Generic.KeyValuePair<int, global::PixelMonData> _keyValue_, ProtoBuf.ProtoReader source)
 	{
 		int key = _keyValue_.Key;
-		global::PixelMonData val = _keyValue_.Value;
+		global::PixelMonData value = _keyValue_.Value;
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
 		{
@@ -384,13 +381,12 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				break;
 			case 2:
 			{
-				global::PixelMonData val2 = val;
-				ProtoBuf.SubItemToken val3 = ProtoBuf.ProtoReader.StartSubItem(source);
-				val2 = Read(val2, source);
-				ProtoBuf.ProtoReader.EndSubItem(val3, source);
-				if ((object)val2 != null)
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+				global::PixelMonData readValue = Read(value, source);
+				ProtoBuf.ProtoReader.EndSubItem(token, source);
+				if (readValue != null)
 				{
-					val = val2;
+					value = readValue;
 				}
 				break;
 			}
@@ -399,7 +395,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				break;
 			}
 		}
-		return new System.Collections.Generic.KeyValuePair<int, global::PixelMonData>(key, val);
+		return new System.Collections.Generic.KeyValuePair<int, global::PixelMonData>(key, value);
 	}
 
 	/// <summary>
@@ -414,16 +410,16 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		if (value != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-			ProtoBuf.SubItemToken val = ProtoBuf.ProtoWriter.StartSubItem(value, dest);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, dest);
 			Write(value, dest);
-			ProtoBuf.ProtoWriter.EndSubItem(val, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
 	}
 
 	private static System.Collections.Generic.KeyValuePair<int, global::SettingsData> Read(System.Collections.Generic.KeyValuePair<int, global::SettingsData> _keyValue_, ProtoBuf.ProtoReader source)
 	{
 		int key = _keyValue_.Key;
-		global::SettingsData val = _keyValue_.Value;
+		global::SettingsData value = _keyValue_.Value;
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
 		{
@@ -434,13 +430,12 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				break;
 			case 2:
 			{
-				global::SettingsData val2 = val;
-				ProtoBuf.SubItemToken val3 = ProtoBuf.ProtoReader.StartSubItem(source);
-				val2 = Read(val2, source);
-				ProtoBuf.ProtoReader.EndSubItem(val3, source);
-				if ((object)val2 != null)
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+				global::SettingsData readValue = Read(value, source);
+				ProtoBuf.ProtoReader.EndSubItem(token, source);
+				if (readValue != null)
 				{
-					val = val2;
+					value = readValue;
 				}
 				break;
 			}
@@ -449,7 +444,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				break;
 			}
 		}
-		return new System.Collections.Generic.KeyValuePair<int, global::SettingsData>(key, val);
+		return new System.Collections.Generic.KeyValuePair<int, global::SettingsData>(key, value);
 	}
 
 	/// <summary>
@@ -517,16 +512,16 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		if (value != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-			ProtoBuf.SubItemToken val = ProtoBuf.ProtoWriter.StartSubItem(value, dest);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, dest);
 			Write(value, dest);
-			ProtoBuf.ProtoWriter.EndSubItem(val, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
 	}
 
 	private static System.Collections.Generic.KeyValuePair<int, global::PotionData> Read(System.Collections.Generic.KeyValuePair<int, global::PotionData> _keyValue_, ProtoBuf.ProtoReader source)
 	{
 		int key = _keyValue_.Key;
-		global::PotionData val = _keyValue_.Value;
+		global::PotionData value = _keyValue_.Value;
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
 		{
@@ -537,13 +532,12 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				break;
 			case 2:
 			{
-				global::PotionData val2 = val;
-				ProtoBuf.SubItemToken val3 = ProtoBuf.ProtoReader.StartSubItem(source);
-				val2 = Read(val2, source);
-				ProtoBuf.ProtoReader.EndSubItem(val3, source);
-				if ((object)val2 != null)
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+				global::PotionData readValue = Read(value, source);
+				ProtoBuf.ProtoReader.EndSubItem(token, source);
+				if (readValue != null)
 				{
-					val = val2;
+					value = readValue;
 				}
 				break;
 			}
@@ -552,7 +546,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				break;
 			}
 		}
-		return new System.Collections.Generic.KeyValuePair<int, global::PotionData>(key, val);
+		return new System.Collections.Generic.KeyValuePair<int, global::PotionData>(key, value);
 	}
 
 	/// <summary>
@@ -567,16 +561,16 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		if (value != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-			ProtoBuf.SubItemToken val = ProtoBuf.ProtoWriter.StartSubItem(value, dest);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, dest);
 			Write(value, dest);
-			ProtoBuf.ProtoWriter.EndSubItem(val, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
 	}
 
 	private static System.Collections.Generic.KeyValuePair<int, global::ShopBlockData> Read(System.Collections.Generic.KeyValuePair<int, global::ShopBlockData> _keyValue_, ProtoBuf.ProtoReader source)
 	{
 		int key = _keyValue_.Key;
-		global::ShopBlockData val = _keyValue_.Value;
+		global::ShopBlockData value = _keyValue_.Value;
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
 		{
@@ -587,13 +581,12 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				break;
 			case 2:
 			{
-				global::ShopBlockData val2 = val;
-				ProtoBuf.SubItemToken val3 = ProtoBuf.ProtoReader.StartSubItem(source);
-				val2 = Read(val2, source);
-				ProtoBuf.ProtoReader.EndSubItem(val3, source);
-				if ((object)val2 != null)
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+				global::ShopBlockData readValue = Read(value, source);
+				ProtoBuf.ProtoReader.EndSubItem(token, source);
+				if (readValue != null)
 				{
-					val = val2;
+					value = readValue;
 				}
 				break;
 			}
@@ -602,7 +595,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				break;
 			}
 		}
-		return new System.Collections.Generic.KeyValuePair<int, global::ShopBlockData>(key, val);
+		return new System.Collections.Generic.KeyValuePair<int, global::ShopBlockData>(key, value);
 	}
 
 	/// <summary>
@@ -617,16 +610,16 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		if (value != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-			ProtoBuf.SubItemToken val = ProtoBuf.ProtoWriter.StartSubItem(value, dest);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, dest);
 			Write(value, dest);
-			ProtoBuf.ProtoWriter.EndSubItem(val, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
 	}
 
 	private static System.Collections.Generic.KeyValuePair<int, global::ShopData> Read(System.Collections.Generic.KeyValuePair<int, global::ShopData> _keyValue_, ProtoBuf.ProtoReader source)
 	{
 		int key = _keyValue_.Key;
-		global::ShopData val = _keyValue_.Value;
+		global::ShopData value = _keyValue_.Value;
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
 		{
@@ -637,13 +630,12 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				break;
 			case 2:
 			{
-				global::ShopData val2 = val;
-				ProtoBuf.SubItemToken val3 = ProtoBuf.ProtoReader.StartSubItem(source);
-				val2 = Read(val2, source);
-				ProtoBuf.ProtoReader.EndSubItem(val3, source);
-				if ((object)val2 != null)
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+				global::ShopData readValue = Read(value, source);
+				ProtoBuf.ProtoReader.EndSubItem(token, source);
+				if (readValue != null)
 				{
-					val = val2;
+					value = readValue;
 				}
 				break;
 			}
@@ -652,7 +644,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				break;
 			}
 		}
-		return new System.Collections.Generic.KeyValuePair<int, global::ShopData>(key, val);
+		return new System.Collections.Generic.KeyValuePair<int, global::ShopData>(key, value);
 	}
 
 	/// <summary>
@@ -667,16 +659,16 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		if (value != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-			ProtoBuf.SubItemToken val = ProtoBuf.ProtoWriter.StartSubItem(value, dest);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, dest);
 			Write(value, dest);
-			ProtoBuf.ProtoWriter.EndSubItem(val, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
 	}
 
 	private static System.Collections.Generic.KeyValuePair<int, global::SkinData> Read(System.Collections.Generic.KeyValuePair<int, global::SkinData> _keyValue_, ProtoBuf.ProtoReader source)
 	{
 		int key = _keyValue_.Key;
-		global::SkinData val = _keyValue_.Value;
+		global::SkinData value = _keyValue_.Value;
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
 		{
@@ -687,13 +679,12 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				break;
 			case 2:
 			{
-				global::SkinData val2 = val;
-				ProtoBuf.SubItemToken val3 = ProtoBuf.ProtoReader.StartSubItem(source);
-				val2 = Read(val2, source);
-				ProtoBuf.ProtoReader.EndSubItem(val3, source);
-				if ((object)val2 != null)
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+				global::SkinData readValue = Read(value, source);
+				ProtoBuf.ProtoReader.EndSubItem(token, source);
+				if (readValue != null)
 				{
-					val = val2;
+					value = readValue;
 				}
 				break;
 			}
@@ -702,7 +693,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				break;
 			}
 		}
-		return new System.Collections.Generic.KeyValuePair<int, global::SkinData>(key, val);
+		return new System.Collections.Generic.KeyValuePair<int, global::SkinData>(key, value);
 	}
 
 	/// <summary>
@@ -717,16 +708,16 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		if (value != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-			ProtoBuf.SubItemToken val = ProtoBuf.ProtoWriter.StartSubItem(value, dest);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, dest);
 			Write(value, dest);
-			ProtoBuf.ProtoWriter.EndSubItem(val, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
 	}
 
 	private static System.Collections.Generic.KeyValuePair<int, global::TrainerData> Read(System.Collections.Generic.KeyValuePair<int, global::TrainerData> _keyValue_, ProtoBuf.ProtoReader source)
 	{
 		int key = _keyValue_.Key;
-		global::TrainerData val = _keyValue_.Value;
+		global::TrainerData value = _keyValue_.Value;
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
 		{
@@ -737,13 +728,12 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				break;
 			case 2:
 			{
-				global::TrainerData val2 = val;
-				ProtoBuf.SubItemToken val3 = ProtoBuf.ProtoReader.StartSubItem(source);
-				val2 = Read(val2, source);
-				ProtoBuf.ProtoReader.EndSubItem(val3, source);
-				if ((object)val2 != null)
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+				global::TrainerData readValue = Read(value, source);
+				ProtoBuf.ProtoReader.EndSubItem(token, source);
+				if (readValue != null)
 				{
-					val = val2;
+					value = readValue;
 				}
 				break;
 			}
@@ -752,7 +742,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				break;
 			}
 		}
-		return new System.Collections.Generic.KeyValuePair<int, global::TrainerData>(key, val);
+		return new System.Collections.Generic.KeyValuePair<int, global::TrainerData>(key, value);
 	}
 
 	/// <summary>
@@ -801,8 +791,8 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 			{
 			case 1:
 			{
-				int num2 = source.ReadInt32();
-				switch (num2)
+				int rawValue = source.ReadInt32();
+				switch (rawValue)
 				{
 				case 0:
 					key = global::MoneyType.SoftMoney;
@@ -816,7 +806,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				default:
 					// An unknown currency number throws, so the whole map fails to load instead of
 					// dropping one entry.
-					source.ThrowEnumException(typeof(global::MoneyType), num2);
+					source.ThrowEnumException(typeof(global::MoneyType), rawValue);
 					break;
 				}
 				break;
@@ -844,9 +834,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		if (value != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-			ProtoBuf.SubItemToken val = ProtoBuf.ProtoWriter.StartSubItem(value, dest);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, dest);
 			Write(value, dest);
-			ProtoBuf.ProtoWriter.EndSubItem(val, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
 	}
 
@@ -857,7 +847,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	private static System.Collections.Generic.KeyValuePair<int, global::UserArtikul> Read(System.Collections.Generic.KeyValuePair<int, global::UserArtikul> _keyValue_, ProtoBuf.ProtoReader source)
 	{
 		int key = _keyValue_.Key;
-		global::UserArtikul val = _keyValue_.Value;
+		global::UserArtikul value = _keyValue_.Value;
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
 		{
@@ -868,13 +858,12 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				break;
 			case 2:
 			{
-				global::UserArtikul val2 = val;
-				ProtoBuf.SubItemToken val3 = ProtoBuf.ProtoReader.StartSubItem(source);
-				val2 = Read(val2, source);
-				ProtoBuf.ProtoReader.EndSubItem(val3, source);
-				if ((object)val2 != null)
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+				global::UserArtikul readValue = Read(value, source);
+				ProtoBuf.ProtoReader.EndSubItem(token, source);
+				if (readValue != null)
 				{
-					val = val2;
+					value = readValue;
 				}
 				break;
 			}
@@ -883,7 +872,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				break;
 			}
 		}
-		return new System.Collections.Generic.KeyValuePair<int, global::UserArtikul>(key, val);
+		return new System.Collections.Generic.KeyValuePair<int, global::UserArtikul>(key, value);
 	}
 
 	/// <summary>
@@ -898,16 +887,16 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		if (value != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-			ProtoBuf.SubItemToken val = ProtoBuf.ProtoWriter.StartSubItem(value, dest);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, dest);
 			Write(value, dest);
-			ProtoBuf.ProtoWriter.EndSubItem(val, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
 	}
 
 	private static System.Collections.Generic.KeyValuePair<int, global::UserLureData> Read(System.Collections.Generic.KeyValuePair<int, global::UserLureData> _keyValue_, ProtoBuf.ProtoReader source)
 	{
 		int key = _keyValue_.Key;
-		global::UserLureData val = _keyValue_.Value;
+		global::UserLureData value = _keyValue_.Value;
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
 		{
@@ -918,13 +907,12 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				break;
 			case 2:
 			{
-				global::UserLureData val2 = val;
-				ProtoBuf.SubItemToken val3 = ProtoBuf.ProtoReader.StartSubItem(source);
-				val2 = Read(val2, source);
-				ProtoBuf.ProtoReader.EndSubItem(val3, source);
-				if ((object)val2 != null)
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+				global::UserLureData readValue = Read(value, source);
+				ProtoBuf.ProtoReader.EndSubItem(token, source);
+				if (readValue != null)
 				{
-					val = val2;
+					value = readValue;
 				}
 				break;
 			}
@@ -933,7 +921,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				break;
 			}
 		}
-		return new System.Collections.Generic.KeyValuePair<int, global::UserLureData>(key, val);
+		return new System.Collections.Generic.KeyValuePair<int, global::UserLureData>(key, value);
 	}
 
 	/// <summary>
@@ -948,16 +936,16 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		if (value != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-			ProtoBuf.SubItemToken val = ProtoBuf.ProtoWriter.StartSubItem(value, dest);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, dest);
 			Write(value, dest);
-			ProtoBuf.ProtoWriter.EndSubItem(val, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
 	}
 
 	private static System.Collections.Generic.KeyValuePair<int, global::UserPatchesData> Read(System.Collections.Generic.KeyValuePair<int, global::UserPatchesData> _keyValue_, ProtoBuf.ProtoReader source)
 	{
 		int key = _keyValue_.Key;
-		global::UserPatchesData val = _keyValue_.Value;
+		global::UserPatchesData value = _keyValue_.Value;
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
 		{
@@ -968,13 +956,12 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				break;
 			case 2:
 			{
-				global::UserPatchesData val2 = val;
-				ProtoBuf.SubItemToken val3 = ProtoBuf.ProtoReader.StartSubItem(source);
-				val2 = Read(val2, source);
-				ProtoBuf.ProtoReader.EndSubItem(val3, source);
-				if ((object)val2 != null)
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+				global::UserPatchesData readValue = Read(value, source);
+				ProtoBuf.ProtoReader.EndSubItem(token, source);
+				if (readValue != null)
 				{
-					val = val2;
+					value = readValue;
 				}
 				break;
 			}
@@ -983,7 +970,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 				break;
 			}
 		}
-		return new System.Collections.Generic.KeyValuePair<int, global::UserPatchesData>(key, val);
+		return new System.Collections.Generic.KeyValuePair<int, global::UserPatchesData>(key, value);
 	}
 
 	/// <summary>
@@ -999,9 +986,9 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		if (value != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-			ProtoBuf.SubItemToken val = ProtoBuf.ProtoWriter.StartSubItem(value, dest);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, dest);
 			Write(value, dest);
-			ProtoBuf.ProtoWriter.EndSubItem(val, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
 	}
 }
