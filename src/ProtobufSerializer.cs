@@ -20,53 +20,43 @@ namespace engine.data
                         // NoteObject so the reader can resolve references to it. The same guard
                         // repeats in every case because any tag may come first.
                         if (instance == null) { UserStatsData __newInstance = new UserStatsData(); ProtoBuf.ProtoReader.NoteObject(__newInstance, source); instance = __newInstance; }
-                        int Value = source.ReadInt32();
-                        instance.adsShown = Value;
+                        instance.adsShown = source.ReadInt32();
                         continue;
                     case 2:
                         if (instance == null) { UserStatsData __newInstance = new UserStatsData(); ProtoBuf.ProtoReader.NoteObject(__newInstance, source); instance = __newInstance; }
-                        int Value1 = source.ReadInt32();
-                        instance.pokemonsCaught = Value1;
+                        instance.pokemonsCaught = source.ReadInt32();
                         continue;
                     case 3:
                         if (instance == null) { UserStatsData __newInstance = new UserStatsData(); ProtoBuf.ProtoReader.NoteObject(__newInstance, source); instance = __newInstance; }
-                        int Value2 = source.ReadInt32();
-                        instance.trainersFight = Value2;
+                        instance.trainersFight = source.ReadInt32();
                         continue;
                     case 4:
                         if (instance == null) { UserStatsData __newInstance = new UserStatsData(); ProtoBuf.ProtoReader.NoteObject(__newInstance, source); instance = __newInstance; }
-                        int Value3 = source.ReadInt32();
-                        instance.metersWalked = Value3;
+                        instance.metersWalked = source.ReadInt32();
                         continue;
                     case 5:
                         if (instance == null) { UserStatsData __newInstance = new UserStatsData(); ProtoBuf.ProtoReader.NoteObject(__newInstance, source); instance = __newInstance; }
-                        int Value4 = source.ReadInt32();
-                        instance.fightsWin = Value4;
+                        instance.fightsWin = source.ReadInt32();
                         continue;
                     case 6:
                         if (instance == null) { UserStatsData __newInstance = new UserStatsData(); ProtoBuf.ProtoReader.NoteObject(__newInstance, source); instance = __newInstance; }
-                        int Value5 = source.ReadInt32();
-                        instance.tryPokemonsCaught = Value5;
+                        instance.tryPokemonsCaught = source.ReadInt32();
                         continue;
                     case 7:
                         if (instance == null) { UserStatsData __newInstance = new UserStatsData(); ProtoBuf.ProtoReader.NoteObject(__newInstance, source); instance = __newInstance; }
-                        int Value6 = source.ReadInt32();
-                        instance.pokemonTrained = Value6;
+                        instance.pokemonTrained = source.ReadInt32();
                         continue;
                     case 8:
                         if (instance == null) { UserStatsData __newInstance = new UserStatsData(); ProtoBuf.ProtoReader.NoteObject(__newInstance, source); instance = __newInstance; }
-                        bool Value7 = source.ReadBoolean();
-                        instance.firstDeckShow = Value7;
+                        instance.firstDeckShow = source.ReadBoolean();
                         continue;
                     case 9:
                         if (instance == null) { UserStatsData __newInstance = new UserStatsData(); ProtoBuf.ProtoReader.NoteObject(__newInstance, source); instance = __newInstance; }
-                        bool Value8 = source.ReadBoolean();
-                        instance.firstShowGameMap = Value8;
+                        instance.firstShowGameMap = source.ReadBoolean();
                         continue;
                     case 10:
                         if (instance == null) { UserStatsData __newInstance = new UserStatsData(); ProtoBuf.ProtoReader.NoteObject(__newInstance, source); instance = __newInstance; }
-                        bool Value9 = source.ReadBoolean();
-                        instance.firstShowTraining = Value9;
+                        instance.firstShowTraining = source.ReadBoolean();
                         continue;
                     default:
                         if (instance == null) { UserStatsData __newInstance = new UserStatsData(); ProtoBuf.ProtoReader.NoteObject(__newInstance, source); instance = __newInstance; }
