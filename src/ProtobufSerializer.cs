@@ -330,16 +330,15 @@ namespace engine.data
                     case 2:
                         // The existing value is handed to Read instead of a new one, so a second
                         // field 2 merges into the value built from the first.
-                        AppodealNetworkData __newValue0 = value;
-                        ProtoBuf.SubItemToken subToken0 = ProtoBuf.ProtoReader.StartSubItem(source);
-                        AppodealNetworkData __merge0 = Read(__newValue0, source);
-                        ProtoBuf.ProtoReader.EndSubItem(subToken0, source);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        AppodealNetworkData readValue = Read(value, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
                         // A null result leaves any earlier value in place.
-                        if (__merge0 == null)
+                        if (readValue == null)
                         {
                             break;
                         }
-                        value = __merge0;
+                        value = readValue;
                         break;
                     default:
                         source.SkipField();
@@ -476,39 +475,38 @@ namespace engine.data
                 switch (field)
                 {
                     case 1:
-                        SkillId sw_v = default;
+                        SkillId readKey = default;
                         // An unknown key number throws rather than skipping the entry, so one
                         // unrecognised skill stops the whole read.
                         int skillIdValue = source.ReadInt32();
                         switch (skillIdValue)
                         {
                             case 0:
-                                sw_v = SkillId.None;
+                                readKey = SkillId.None;
                                 break;
                             case 1:
-                                sw_v = SkillId.Kit;
+                                readKey = SkillId.Kit;
                                 break;
                             case 2:
-                                sw_v = SkillId.Instrument;
+                                readKey = SkillId.Instrument;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(SkillId), skillIdValue);
                                 break;
                         }
-                        key = sw_v;
+                        key = readKey;
                         break;
                     case 2:
                         // As with the other pairs, a repeated field 2 merges into the value read
                         // earlier.
-                        SkillData __newValue0 = value;
-                        ProtoBuf.SubItemToken subToken0 = ProtoBuf.ProtoReader.StartSubItem(source);
-                        SkillData __merge0 = Read(__newValue0, source);
-                        ProtoBuf.ProtoReader.EndSubItem(subToken0, source);
-                        if (__merge0 == null)
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        SkillData readValue = Read(value, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        if (readValue == null)
                         {
                             break;
                         }
-                        value = __merge0;
+                        value = readValue;
                         break;
                     default:
                         source.SkipField();
@@ -556,15 +554,14 @@ namespace engine.data
                         key = source.ReadInt32();
                         break;
                     case 2:
-                        ArtikulData __newValue0 = value;
-                        ProtoBuf.SubItemToken subToken0 = ProtoBuf.ProtoReader.StartSubItem(source);
-                        ArtikulData __merge0 = Read(__newValue0, source);
-                        ProtoBuf.ProtoReader.EndSubItem(subToken0, source);
-                        if (__merge0 == null)
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        ArtikulData readValue = Read(value, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        if (readValue == null)
                         {
                             break;
                         }
-                        value = __merge0;
+                        value = readValue;
                         break;
                     default:
                         source.SkipField();
@@ -612,15 +609,14 @@ namespace engine.data
                         key = source.ReadInt32();
                         break;
                     case 2:
-                        AstralTwinData __newValue0 = value;
-                        ProtoBuf.SubItemToken subToken0 = ProtoBuf.ProtoReader.StartSubItem(source);
-                        AstralTwinData __merge0 = Read(__newValue0, source);
-                        ProtoBuf.ProtoReader.EndSubItem(subToken0, source);
-                        if (__merge0 == null)
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        AstralTwinData readValue = Read(value, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        if (readValue == null)
                         {
                             break;
                         }
-                        value = __merge0;
+                        value = readValue;
                         break;
                     default:
                         source.SkipField();
@@ -666,15 +662,14 @@ namespace engine.data
                         key = source.ReadInt32();
                         break;
                     case 2:
-                        BaitData __newValue0 = value;
-                        ProtoBuf.SubItemToken subToken0 = ProtoBuf.ProtoReader.StartSubItem(source);
-                        BaitData __merge0 = Read(__newValue0, source);
-                        ProtoBuf.ProtoReader.EndSubItem(subToken0, source);
-                        if (__merge0 == null)
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        BaitData readValue = Read(value, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        if (readValue == null)
                         {
                             break;
                         }
-                        value = __merge0;
+                        value = readValue;
                         break;
                     default:
                         source.SkipField();
@@ -770,23 +765,22 @@ namespace engine.data
                     case 1:
                         // A key read here replaces the one passed in. Only a null result keeps the
                         // previous key.
-                        string __newKey0 = source.ReadString();
-                        if (__newKey0 == null)
+                        string readKey = source.ReadString();
+                        if (readKey == null)
                         {
                             break;
                         }
-                        key = __newKey0;
+                        key = readKey;
                         break;
                     case 2:
-                        BankData __newValue0 = value;
-                        ProtoBuf.SubItemToken subToken0 = ProtoBuf.ProtoReader.StartSubItem(source);
-                        BankData __merge0 = Read(__newValue0, source);
-                        ProtoBuf.ProtoReader.EndSubItem(subToken0, source);
-                        if (__merge0 == null)
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        BankData readValue = Read(value, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        if (readValue == null)
                         {
                             break;
                         }
-                        value = __merge0;
+                        value = readValue;
                         break;
                     default:
                         source.SkipField();
@@ -901,15 +895,14 @@ namespace engine.data
                         key = source.ReadInt32();
                         break;
                     case 2:
-                        BonusOnMapData __newValue0 = value;
-                        ProtoBuf.SubItemToken subToken0 = ProtoBuf.ProtoReader.StartSubItem(source);
-                        BonusOnMapData __merge0 = Read(__newValue0, source);
-                        ProtoBuf.ProtoReader.EndSubItem(subToken0, source);
-                        if (__merge0 == null)
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        BonusOnMapData readValue = Read(value, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        if (readValue == null)
                         {
                             break;
                         }
-                        value = __merge0;
+                        value = readValue;
                         break;
                     default:
                         source.SkipField();
@@ -956,15 +949,14 @@ namespace engine.data
                         key = source.ReadInt32();
                         break;
                     case 2:
-                        BonusData __newValue0 = value;
-                        ProtoBuf.SubItemToken subToken0 = ProtoBuf.ProtoReader.StartSubItem(source);
-                        BonusData __merge0 = Read(__newValue0, source);
-                        ProtoBuf.ProtoReader.EndSubItem(subToken0, source);
-                        if (__merge0 == null)
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        BonusData readValue = Read(value, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        if (readValue == null)
                         {
                             break;
                         }
-                        value = __merge0;
+                        value = readValue;
                         break;
                     default:
                         source.SkipField();
