@@ -86,24 +86,24 @@ namespace engine.data
             System.Collections.Generic.Dictionary<int, UserData> Data = instance.Data;
             if (Data != null)
             {
-                System.Collections.Generic.Dictionary<int, UserData>.Enumerator en14_dictionary = Data.GetEnumerator();
+                System.Collections.Generic.Dictionary<int, UserData>.Enumerator enumerator = Data.GetEnumerator();
                 // The finally block disposes the enumerator even when a nested Write throws.
                 try
                 {
-                    while (en14_dictionary.MoveNext())
+                    while (enumerator.MoveNext())
                     {
                         // Field 1 with the length-delimited wire type has the header byte (1 << 3)
                         // | 2 = 0x0A, followed by the byte length of the entry.
                         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, target);
                         // The pair is a struct, so null is passed as the tracked instance.
-                        ProtoBuf.SubItemToken token14 = ProtoBuf.ProtoWriter.StartSubItem(null, target);
-                        Write(en14_dictionary.Current, target);
-                        ProtoBuf.ProtoWriter.EndSubItem(token14, target);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, target);
+                        Write(enumerator.Current, target);
+                        ProtoBuf.ProtoWriter.EndSubItem(token, target);
                     }
                 }
                 finally
                 {
-                    en14_dictionary.Dispose();
+                    enumerator.Dispose();
                 }
             }
         }
@@ -117,48 +117,39 @@ namespace engine.data
                 {
                     case 1:
                         if (instance == null) { UserStorageData __newInstance = new UserStorageData(); ProtoBuf.ProtoReader.NoteObject(__newInstance, source); instance = __newInstance; }
-                        try
+                        System.Collections.Generic.Dictionary<int, UserData> Data = instance.Data;
+                        System.Collections.Generic.Dictionary<int, UserData> oldData = Data;
+                        if (Data == null)
                         {
-                            System.Collections.Generic.Dictionary<int, UserData> Data = instance.Data;
-                            System.Collections.Generic.Dictionary<int, UserData> __old10 = Data;
-                            if (Data == null)
-                            {
-                                Data = new System.Collections.Generic.Dictionary<int, UserData>();
-                            }
-                            // Entries arrive as a repeated field 1. This loop drains every
-                            // consecutive field-1 entry. A later, non-adjacent field 1 re-enters
-                            // this case and appends to the same dictionary.
-                            int fieldNumber14 = source.FieldNumber;
-                            do
-                            {
-                                System.Collections.Generic.Dictionary<int, UserData> __dict13 = Data;
-                                // Each entry starts from a default pair. An entry with no key
-                                // field gets key 0, and one with no value field gets a null
-                                // UserData.
-                                System.Collections.Generic.KeyValuePair<int, UserData> __value34 = default(System.Collections.Generic.KeyValuePair<int, UserData>);
-                                System.Collections.Generic.KeyValuePair<int, UserData> __dict14 = __value34;
-                                ProtoBuf.SubItemToken token14 = ProtoBuf.ProtoReader.StartSubItem(source);
-                                System.Collections.Generic.KeyValuePair<int, UserData> __value35 = Read(__dict14, source);
-                                // The pair goes through ICollection<KeyValuePair>.Add, which does
-                                // what Dictionary.Add does. Two entries with the same key
-                                // therefore throw ArgumentException and stop the read, rather than
-                                // the later one winning.
-                                ProtoBuf.ProtoReader.EndSubItem(token14, source);
-                                ((System.Collections.Generic.ICollection<System.Collections.Generic.KeyValuePair<int, UserData>>)__dict13).Add(__value35);
-                            }
-                            while (source.TryReadFieldHeader(fieldNumber14));
-                            // Assign back only when a new dictionary was created above. An
-                            // existing dictionary has already received the entries in place, so
-                            // the instance keeps the same object along with any entries it held
-                            // before this read.
-                            __old10 = __old10 == Data ? null : Data;
-                            if (__old10 != null)
-                            {
-                                instance.Data = __old10;
-                            }
+                            Data = new System.Collections.Generic.Dictionary<int, UserData>();
                         }
-                        finally
+                        // Entries arrive as a repeated field 1. This loop drains every
+                        // consecutive field-1 entry. A later, non-adjacent field 1 re-enters
+                        // this case and appends to the same dictionary.
+                        int fieldNumber = source.FieldNumber;
+                        do
                         {
+                            // Each entry starts from a default pair. An entry with no key
+                            // field gets key 0, and one with no value field gets a null
+                            // UserData.
+                            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                            System.Collections.Generic.KeyValuePair<int, UserData> entry = Read(default(System.Collections.Generic.KeyValuePair<int, UserData>), source);
+                            // The pair goes through ICollection<KeyValuePair>.Add, which does
+                            // what Dictionary.Add does. Two entries with the same key
+                            // therefore throw ArgumentException and stop the read, rather than
+                            // the later one winning.
+                            ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            ((System.Collections.Generic.ICollection<System.Collections.Generic.KeyValuePair<int, UserData>>)Data).Add(entry);
+                        }
+                        while (source.TryReadFieldHeader(fieldNumber));
+                        // Assign back only when a new dictionary was created above. An
+                        // existing dictionary has already received the entries in place, so
+                        // the instance keeps the same object along with any entries it held
+                        // before this read.
+                        oldData = oldData == Data ? null : Data;
+                        if (oldData != null)
+                        {
+                            instance.Data = oldData;
                         }
                         continue;
                     default:
@@ -187,18 +178,18 @@ namespace engine.data
             System.Collections.Generic.List<string> completeSteps = instance.completeSteps;
             if (completeSteps != null)
             {
-                System.Collections.Generic.List<string>.Enumerator en15_list = completeSteps.GetEnumerator();
+                System.Collections.Generic.List<string>.Enumerator enumerator = completeSteps.GetEnumerator();
                 try
                 {
-                    while (en15_list.MoveNext())
+                    while (enumerator.MoveNext())
                     {
                         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, target);
-                        ProtoBuf.ProtoWriter.WriteString(en15_list.Current, target);
+                        ProtoBuf.ProtoWriter.WriteString(enumerator.Current, target);
                     }
                 }
                 finally
                 {
-                    en15_list.Dispose();
+                    enumerator.Dispose();
                 }
             }
             bool isAstralTwinUsed = instance.isAstralTwinUsed;
@@ -228,33 +219,27 @@ namespace engine.data
                 {
                     case 1:
                         if (instance == null) { UserTutorialData __newInstance = new UserTutorialData(); ProtoBuf.ProtoReader.NoteObject(__newInstance, source); instance = __newInstance; }
-                        try
+                        System.Collections.Generic.List<string> completeSteps = instance.completeSteps;
+                        System.Collections.Generic.List<string> oldSteps = completeSteps;
+                        if (completeSteps == null)
                         {
-                            System.Collections.Generic.List<string> completeSteps = instance.completeSteps;
-                            System.Collections.Generic.List<string> __old11 = completeSteps;
-                            if (completeSteps == null)
-                            {
-                                completeSteps = new System.Collections.Generic.List<string>();
-                            }
-                            // Steps are appended to whatever list the instance already holds, and
-                            // nothing removes duplicates. A step that appears twice in the stream
-                            // is stored twice.
-                            int fieldNumber15 = source.FieldNumber;
-                            do
-                            {
-                                completeSteps.Add(source.ReadString());
-                            }
-                            while (source.TryReadFieldHeader(fieldNumber15));
-                            // Write back only a list created here. An existing list was filled in
-                            // place.
-                            __old11 = __old11 == completeSteps ? null : completeSteps;
-                            if (__old11 != null)
-                            {
-                                instance.completeSteps = __old11;
-                            }
+                            completeSteps = new System.Collections.Generic.List<string>();
                         }
-                        finally
+                        // Steps are appended to whatever list the instance already holds, and
+                        // nothing removes duplicates. A step that appears twice in the stream
+                        // is stored twice.
+                        int fieldNumber = source.FieldNumber;
+                        do
                         {
+                            completeSteps.Add(source.ReadString());
+                        }
+                        while (source.TryReadFieldHeader(fieldNumber));
+                        // Write back only a list created here. An existing list was filled in
+                        // place.
+                        oldSteps = oldSteps == completeSteps ? null : completeSteps;
+                        if (oldSteps != null)
+                        {
+                            instance.completeSteps = oldSteps;
                         }
                         continue;
                     case 2:
