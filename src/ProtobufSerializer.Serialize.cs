@@ -26,8 +26,6 @@ namespace engine.data
                         break;
                     case 2:
                         {
-                            // Value
-                            global::UserPaymentsData subItemObj = value;
                             // StartSubItem and EndSubItem must stay paired around the nested read.
                             // The token limits reading to the sub-message's length and restores
                             // the outer position afterwards; dropping EndSubItem leaves the outer
@@ -36,7 +34,7 @@ namespace engine.data
                             // The existing value is passed in so the nested reader merges into it
                             // instead of always building a fresh object. Fields absent from this
                             // sub-message keep what the incoming pair already held.
-                            global::UserPaymentsData readValue = Read(subItemObj, reader);
+                            global::UserPaymentsData readValue = Read(value, reader);
                             ProtoBuf.ProtoReader.EndSubItem(token, reader);
                             // A null result keeps the previous value rather than wiping it out, so
                             // a pair can still end with a null value only if it started with one
@@ -102,13 +100,11 @@ namespace engine.data
         /// </summary>
         private static void Write(global::System.Collections.Generic.KeyValuePair<int, global::UserData> obj, ProtoBuf.ProtoWriter writer)
         {
-            // serialize key
             int key = obj.Key;
             // The key is always written, even when it is 0, so field 1 is present in every entry.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(key, writer);
 
-            // serialize value
             global::UserData value = obj.Value;
             // A null value writes no field 2 at all. Reading that pair back therefore keeps
             // whatever value the target pair already had, null for a new one.
@@ -144,10 +140,8 @@ namespace engine.data
                         break;
                     case 2:
                         {
-                            // Value
-                            global::UserData subItemObj = value;
                             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                            global::UserData readValue = Read(subItemObj, reader);
+                            global::UserData readValue = Read(value, reader);
                             ProtoBuf.ProtoReader.EndSubItem(token, reader);
                             if (readValue != null)
                                 value = readValue;
@@ -668,7 +662,6 @@ namespace engine.data
                     Write((global::SkillId)value, dest);
                     break;
             }
-            return;
         }
 
     }
