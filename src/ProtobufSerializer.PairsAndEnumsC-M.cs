@@ -160,7 +160,7 @@ namespace engine.data {
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			// Zero is the number Read turns back into kNone.
-			if (obj != 0)
+			if (obj != ElementType.kNone)
 			{
 				if (obj != ElementType.kSunny)
 				{
