@@ -105,7 +105,7 @@ public class ModelTests
     }
 
     [Fact]
-    public void RenamedPairKeysKeepTheirNumbers()
+    public void EnumKeyedPairsKeepTheirNumbers()
     {
         Assert.Equal(new byte[] { 0x08, 0x01, 0x10, 0x05 }, Bytes(new KeyValuePair<MoneyType, int>(MoneyType.HardMoney, 5)));
         Assert.Equal(new byte[] { 0x08, 0x01 }, Bytes(new KeyValuePair<SkillId, SkillData>(SkillId.Kit, null)));
