@@ -377,7 +377,7 @@ namespace engine.data {
 		private static void Write( InstrumentForGameType obj, ProtoWriter dest )
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-			if (obj != 0)
+			if (obj != InstrumentForGameType.kGuitar)
 			{
 				ProtoWriter.ThrowEnumException(dest, obj);
 			}
@@ -740,7 +740,7 @@ namespace engine.data {
 		private static void Write( MapData.ModeType obj, ProtoWriter dest )
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-			if (obj != 0)
+			if (obj != MapData.ModeType.kSandbox)
 			{
 				ProtoWriter.ThrowEnumException(dest, obj);
 			}
@@ -908,7 +908,7 @@ namespace engine.data {
 		private static void Write( MiniGameType obj, ProtoWriter dest )
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-			if (obj != 0)
+			if (obj != MiniGameType.kGoldDiggers)
 			{
 				ProtoWriter.ThrowEnumException(dest, obj);
 			}
