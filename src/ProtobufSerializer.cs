@@ -146,10 +146,9 @@ namespace engine.data
                         // existing dictionary has already received the entries in place, so
                         // the instance keeps the same object along with any entries it held
                         // before this read.
-                        oldData = oldData == Data ? null : Data;
-                        if (oldData != null)
+                        if (oldData != Data)
                         {
-                            instance.Data = oldData;
+                            instance.Data = Data;
                         }
                         continue;
                     default:
@@ -236,10 +235,9 @@ namespace engine.data
                         while (source.TryReadFieldHeader(fieldNumber));
                         // Write back only a list created here. An existing list was filled in
                         // place.
-                        oldSteps = oldSteps == completeSteps ? null : completeSteps;
-                        if (oldSteps != null)
+                        if (oldSteps != completeSteps)
                         {
-                            instance.completeSteps = oldSteps;
+                            instance.completeSteps = completeSteps;
                         }
                         continue;
                     case 2:
